@@ -1,0 +1,21 @@
+using System;
+using UnityEngine;
+[System.Serializable]
+public class Anim9To11Trigger : MonoBehaviour
+{
+  public GameObject targetRoot;
+  
+  public bool grounded;
+  
+  /// <summary>
+  /// Each click plays "9to11" on targetRoot; grounded stays false, so every click replays it.
+  /// </summary>
+  public virtual void OnMouseDown()
+  {
+    if (!grounded)
+    {
+      targetRoot.animation.Play("9to11");
+      grounded = false;
+    }
+  }
+}

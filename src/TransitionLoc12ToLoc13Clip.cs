@@ -1,0 +1,21 @@
+using UnityEngine;
+
+[System.Serializable]
+public class TransitionLoc12ToLoc13Clip : MonoBehaviour {
+
+	public GameObject targetRoot;
+	
+	public bool grounded;
+
+	
+	void OnMouseDown () {
+
+		if (!grounded){
+		    // This name has no "from" prefix; it must match the clip on targetRoot.
+		    targetRoot.animation.Play("loc12 to loc13");
+		    grounded = false;
+		   }
+
+	}
+
+}

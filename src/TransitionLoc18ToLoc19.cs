@@ -1,0 +1,21 @@
+using UnityEngine;
+
+[System.Serializable]
+public class TransitionLoc18ToLoc19 : MonoBehaviour {
+
+	public GameObject targetRoot;
+	
+	public bool grounded;
+
+	
+	void OnMouseDown () {
+
+		if (!grounded){
+		    // This name has no "from" prefix; it must match the clip on targetRoot.
+		    targetRoot.animation.Play("loc18 to loc19");
+		    grounded = false;
+		   }
+
+	}
+
+}
