@@ -11,26 +11,8 @@ public static class Program
 
   public static void Main()
   {
-    // One object a script, named after its class, and root, whose clips the hotspots play.
-    var root = new GameObject("root");
-    root.AddComponent<Animation>();
-    var scene = new List<GameObject> { root };
-    foreach (var type in typeof(miganie).Assembly.GetTypes())
-    {
-      if (!type.IsSubclassOf(typeof(MonoBehaviour)))
-        continue;
-      var gameObject = new GameObject(type.Name);
-      gameObject.AddComponent<Animation>();
-      gameObject.AddComponent<AudioSource>();
-      gameObject.AddComponent<Renderer>();
-      var script = gameObject.AddComponent(type);
-      type.GetField("targetRoot")?.SetValue(script, root);
-      scene.Add(gameObject);
-    }
-    Find(scene, "miganie").GetComponent<miganie>().colors =
-      new[] { new Color(1f, 0f, 0f, 1f), new Color(0f, 1f, 0f, 1f), new Color(0f, 0f, 1f, 1f) };
-
-    var player = new Player(scene.ToArray());
+    var scene = Scene();
+    var player = new Player(scene);
     var running = true;
     string line;
     while (running && (line = Console.ReadLine()) != null)
@@ -61,8 +43,35 @@ public static class Program
       player.Quit();
   }
 
-  private static GameObject Find(List<GameObject> scene, string name)
+  /// <summary>
+  /// The scene as the engine would load it: one object a script, named after its class, with an Animation,
+  /// an AudioSource, a Renderer and the script; and root, whose clips the hotspots play. The scene's values:
+  /// every targetRoot is root, and miganie blinks between red, green and blue.
+  /// </summary>
+  public static GameObject[] Scene()
   {
-    return scene.Find(gameObject => gameObject.name == name);
+    var root = new GameObject("root");
+    root.AddComponent<Animation>();
+    var scene = new List<GameObject> { root };
+    foreach (var type in typeof(miganie).Assembly.GetTypes())
+    {
+      if (!type.IsSubclassOf(typeof(MonoBehaviour)))
+        continue;
+      var gameObject = new GameObject(type.Name);
+      gameObject.AddComponent<Animation>();
+      gameObject.AddComponent<AudioSource>();
+      gameObject.AddComponent<Renderer>();
+      var script = gameObject.AddComponent(type);
+      type.GetField("targetRoot")?.SetValue(script, root);
+      if (script is miganie light)
+        light.colors = new[] { new Color(1f, 0f, 0f, 1f), new Color(0f, 1f, 0f, 1f), new Color(0f, 0f, 1f, 1f) };
+      scene.Add(gameObject);
+    }
+    return scene.ToArray();
+  }
+
+  public static GameObject Find(GameObject[] scene, string name)
+  {
+    return Array.Find(scene, gameObject => gameObject.name == name);
   }
 }
