@@ -3,16 +3,22 @@ using UnityEngine;
 [System.Serializable]
 public class MenuEscKeyController : MonoBehaviour
 {
+  public bool grounded;
+  
   public virtual void Start()
   {
   }
   
   public virtual void Update()
   {
-    // GetKeyUp is true only on the frame F is released; every other frame requests "menuesc2".
+    // Releases of F alternate: the first plays "menuesc", the next "menuesc2"; grounded records which was last.
     if (Input.GetKeyUp("f"))
-      animation.Play("menuesc");
-    else
-      animation.Play("menuesc2");
+    {
+      grounded = !grounded;
+      if (grounded)
+        animation.Play("menuesc");
+      else
+        animation.Play("menuesc2");
+    }
   }
 }

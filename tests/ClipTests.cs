@@ -40,14 +40,14 @@ public class ClipTests : Game
   }
 
   [Fact]
-  public void MenuEscPlaysMenuesc2ButOnTheFrameFIsReleased()
+  public void MenuEscPlaysMenuescUntilFIsReleasedAgain()
   {
     var menu = Object("MenuEscKeyController").animation;
-    player.Frame(1f / 60f);
-    Assert.True(menu.IsPlaying("menuesc2"));
     player.Frame(1f / 60f, null, false, null, new[] { "f" });
     Assert.True(menu.IsPlaying("menuesc"));
-    player.Frame(1f / 60f, null, false, new[] { "f" });
+    player.Frame(1f / 60f);
+    Assert.True(menu.IsPlaying("menuesc"));
+    player.Frame(1f / 60f, null, false, null, new[] { "f" });
     Assert.True(menu.IsPlaying("menuesc2"));
   }
 }
