@@ -8,10 +8,6 @@ public class shady : MonoBehaviour
 
 	public bool grounded;
 
-	public shady()
-	{
-	}
-
 	public void OnMouseDown()
 	{
 		// Clicks do nothing while grounded is set, including a value set in the editor.
@@ -21,9 +17,5 @@ public class shady : MonoBehaviour
 			targetRoot.animation.Play("shady");
 			grounded = false;
 		}
-	}
-
-	public void Main()
-	{
 	}
 }
