@@ -7,7 +7,7 @@ using UnityEngine;
 
 public static class Program
 {
-  private const float FrameTime = 1f / 60f;
+  public const float FrameTime = 1f / 60f;
 
   public static void Main()
   {

@@ -43,11 +43,11 @@ public class ClipTests : Game
   public void MenuEscPlaysMenuescUntilFIsReleasedAgain()
   {
     var menu = Object("MenuEscKeyController").animation;
-    player.Frame(1f / 60f, null, false, null, new[] { "f" });
+    player.Frame(Program.FrameTime, null, false, null, new[] { "f" });
     Assert.True(menu.IsPlaying("menuesc"));
-    player.Frame(1f / 60f);
+    player.Frame(Program.FrameTime);
     Assert.True(menu.IsPlaying("menuesc"));
-    player.Frame(1f / 60f, null, false, null, new[] { "f" });
+    player.Frame(Program.FrameTime, null, false, null, new[] { "f" });
     Assert.True(menu.IsPlaying("menuesc2"));
   }
 }

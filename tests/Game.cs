@@ -38,17 +38,17 @@ public abstract class Game
 
   protected bool Click(string name)
   {
-    return player.Frame(1f / 60f, Object(name), true);
+    return player.Frame(Program.FrameTime, Object(name), true);
   }
 
   protected bool Hover(string name)
   {
-    return player.Frame(1f / 60f, Object(name));
+    return player.Frame(Program.FrameTime, Object(name));
   }
 
   protected bool Key(string key)
   {
-    return player.Frame(1f / 60f, null, false, new[] { key }, new[] { key });
+    return player.Frame(Program.FrameTime, null, false, new[] { key }, new[] { key });
   }
 
   protected static string Output(Action action)

@@ -42,17 +42,17 @@ public class SoundAndLightTests : Game
     var light = Object("miganie").GetComponent<miganie>();
     light.randomDelayTime = 0.5f;
     var time = 0f;
-    player.Frame(1f / 60f);
+    player.Frame(Program.FrameTime);
     Assert.Contains(light.newColor, light.colors);
     var before = Distance(light.renderer.material.color, light.newColor);
     while (!light.randomOrder)
     {
-      player.Frame(1f / 60f);
-      time += 1f / 60f;
+      player.Frame(Program.FrameTime);
+      time += Program.FrameTime;
     }
     Assert.True(Distance(light.renderer.material.color, light.newColor) < before);
-    Assert.InRange(time, 0.5f - 1f / 60f, 0.5f + 2f / 60f);
-    player.Frame(1f / 60f);
+    Assert.InRange(time, 0.5f - Program.FrameTime, 0.5f + 2 * Program.FrameTime);
+    player.Frame(Program.FrameTime);
     Assert.False(light.randomOrder);
   }
 
